@@ -274,7 +274,7 @@ public class LevelsData : MonoBehaviour
                     CardSubType.ORE
                 };
             // From level 4 on, the plain SKELETON is left out of levels 4 to 6 and comes back on
-            // level 7. The level 4 list is the only one with EVIL_POTION_TO_MAX.
+            // level 7. The level 4 list is the only one with EVIL_POTION_MINUS_MAX.
             case 4:
                 return new CardSubType[]
                 {                    
